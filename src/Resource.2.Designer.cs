@@ -6,7 +6,6 @@ namespace Ixradex.Mango.Scanner {
 	/// <summary>
 	///  Contains all resource identifiers for the app
 	/// </summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.0.0.73")]
 	public partial class Resource {
 		public partial class Style {
 			
